@@ -461,7 +461,7 @@ namespace SystemOptimus
  
 			this.regCheckBox5.Name = "regCheckBox5"; 
  
-			this.regCheckBox5.Root = SystemOptimusControls.RegCheckBox.RootList.CurrentUser; 
+			this.regCheckBox5.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_CURRENT_USER; 
  
 			this.regCheckBox5.Size = new System.Drawing.Size(248, 48); 
  
@@ -489,13 +489,13 @@ namespace SystemOptimus
  
 			this.regNumericUpDown5.Name = "regNumericUpDown5"; 
  
-			this.regNumericUpDown5.Root = SystemOptimusControls.RegNumericUpDown.RootList.CurrentUser; 
+			this.regNumericUpDown5.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_CURRENT_USER; 
  
 			this.regNumericUpDown5.Size = new System.Drawing.Size(248, 48); 
  
 			this.regNumericUpDown5.TabIndex = 4; 
  
-			this.regNumericUpDown5.Type = SystemOptimusControls.RegNumericUpDown.TypeList.REG_SZ; 
+			this.regNumericUpDown5.Type = SystemOptimusControls.RegNumericUpDown.TypeList.String; 
  
 			this.regNumericUpDown5.ValueName = "Shell Icon Size"; 
  
@@ -515,13 +515,13 @@ namespace SystemOptimus
  
 			this.regNumericUpDown4.Name = "regNumericUpDown4"; 
  
-			this.regNumericUpDown4.Root = SystemOptimusControls.RegNumericUpDown.RootList.CurrentUser; 
+			this.regNumericUpDown4.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_CURRENT_USER; 
  
 			this.regNumericUpDown4.Size = new System.Drawing.Size(248, 48); 
  
 			this.regNumericUpDown4.TabIndex = 3; 
  
-			this.regNumericUpDown4.Type = SystemOptimusControls.RegNumericUpDown.TypeList.REG_SZ; 
+			this.regNumericUpDown4.Type = SystemOptimusControls.RegNumericUpDown.TypeList.String; 
  
 			this.regNumericUpDown4.ValueName = "Wallpaperoriginy"; 
  
@@ -541,13 +541,13 @@ namespace SystemOptimus
  
 			this.regNumericUpDown3.Name = "regNumericUpDown3"; 
  
-			this.regNumericUpDown3.Root = SystemOptimusControls.RegNumericUpDown.RootList.CurrentUser; 
+			this.regNumericUpDown3.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_CURRENT_USER; 
  
 			this.regNumericUpDown3.Size = new System.Drawing.Size(248, 48); 
  
 			this.regNumericUpDown3.TabIndex = 2; 
  
-			this.regNumericUpDown3.Type = SystemOptimusControls.RegNumericUpDown.TypeList.REG_SZ; 
+			this.regNumericUpDown3.Type = SystemOptimusControls.RegNumericUpDown.TypeList.String; 
  
 			this.regNumericUpDown3.ValueName = "Wallpaperoriginx"; 
  
@@ -567,13 +567,13 @@ namespace SystemOptimus
  
 			this.regNumericUpDown2.Name = "regNumericUpDown2"; 
  
-			this.regNumericUpDown2.Root = SystemOptimusControls.RegNumericUpDown.RootList.CurrentUser; 
+			this.regNumericUpDown2.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_CURRENT_USER; 
  
 			this.regNumericUpDown2.Size = new System.Drawing.Size(248, 48); 
  
 			this.regNumericUpDown2.TabIndex = 1; 
  
-			this.regNumericUpDown2.Type = SystemOptimusControls.RegNumericUpDown.TypeList.REG_SZ; 
+			this.regNumericUpDown2.Type = SystemOptimusControls.RegNumericUpDown.TypeList.String; 
  
 			this.regNumericUpDown2.ValueName = "DoubleClickWidth"; 
  
@@ -593,13 +593,13 @@ namespace SystemOptimus
  
 			this.regNumericUpDown1.Name = "regNumericUpDown1"; 
  
-			this.regNumericUpDown1.Root = SystemOptimusControls.RegNumericUpDown.RootList.CurrentUser; 
+			this.regNumericUpDown1.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_CURRENT_USER; 
  
 			this.regNumericUpDown1.Size = new System.Drawing.Size(248, 48); 
  
 			this.regNumericUpDown1.TabIndex = 0; 
  
-			this.regNumericUpDown1.Type = SystemOptimusControls.RegNumericUpDown.TypeList.REG_SZ; 
+			this.regNumericUpDown1.Type = SystemOptimusControls.RegNumericUpDown.TypeList.String; 
  
 			this.regNumericUpDown1.ValueName = "DoubleClickHeight"; 
  
@@ -677,7 +677,7 @@ namespace SystemOptimus
  
 			this.regTextBox14.Name = "regTextBox14"; 
  
-			this.regTextBox14.Root = SystemOptimusControls.RegTextBox.RootList.LocalMachine; 
+			this.regTextBox14.Root = SystemOptimusControls.RegTextBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regTextBox14.Size = new System.Drawing.Size(280, 40); 
  
@@ -701,7 +701,7 @@ namespace SystemOptimus
  
 			this.regTextBox13.Name = "regTextBox13"; 
  
-			this.regTextBox13.Root = SystemOptimusControls.RegTextBox.RootList.LocalMachine; 
+			this.regTextBox13.Root = SystemOptimusControls.RegTextBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regTextBox13.Size = new System.Drawing.Size(280, 40); 
  
@@ -725,7 +725,7 @@ namespace SystemOptimus
  
 			this.regTextBox12.Name = "regTextBox12"; 
  
-			this.regTextBox12.Root = SystemOptimusControls.RegTextBox.RootList.CurrentUser; 
+			this.regTextBox12.Root = SystemOptimusControls.RegTextBox.RootList.HKEY_CURRENT_USER; 
  
 			this.regTextBox12.Size = new System.Drawing.Size(280, 40); 
  
@@ -749,7 +749,7 @@ namespace SystemOptimus
  
 			this.regTextBox11.Name = "regTextBox11"; 
  
-			this.regTextBox11.Root = SystemOptimusControls.RegTextBox.RootList.CurrentUser; 
+			this.regTextBox11.Root = SystemOptimusControls.RegTextBox.RootList.HKEY_CURRENT_USER; 
  
 			this.regTextBox11.Size = new System.Drawing.Size(280, 40); 
  
@@ -777,7 +777,7 @@ namespace SystemOptimus
  
 			this.regCheckBox78.Name = "regCheckBox78"; 
  
-			this.regCheckBox78.Root = SystemOptimusControls.RegCheckBox.RootList.CurrentUser; 
+			this.regCheckBox78.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_CURRENT_USER; 
  
 			this.regCheckBox78.Size = new System.Drawing.Size(280, 16); 
  
@@ -805,7 +805,7 @@ namespace SystemOptimus
  
 			this.regFile7.Name = "regFile7"; 
  
-			this.regFile7.Root = SystemOptimusControls.RegFile.RootList.Users; 
+			this.regFile7.Root = SystemOptimusControls.RegFile.RootList.HKEY_USERS; 
  
 			this.regFile7.Size = new System.Drawing.Size(280, 50); 
  
@@ -829,13 +829,13 @@ namespace SystemOptimus
  
 			this.regNumericUpDown54.Name = "regNumericUpDown54"; 
  
-			this.regNumericUpDown54.Root = SystemOptimusControls.RegNumericUpDown.RootList.CurrentUser; 
+			this.regNumericUpDown54.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_CURRENT_USER; 
  
 			this.regNumericUpDown54.Size = new System.Drawing.Size(328, 50); 
  
 			this.regNumericUpDown54.TabIndex = 14; 
  
-			this.regNumericUpDown54.Type = SystemOptimusControls.RegNumericUpDown.TypeList.REG_SZ; 
+			this.regNumericUpDown54.Type = SystemOptimusControls.RegNumericUpDown.TypeList.String; 
  
 			this.regNumericUpDown54.ValueName = "MenuShowDelay"; 
  
@@ -859,7 +859,7 @@ namespace SystemOptimus
  
 			this.regCheckBox76.Name = "regCheckBox76"; 
  
-			this.regCheckBox76.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox76.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox76.Size = new System.Drawing.Size(328, 24); 
  
@@ -891,7 +891,7 @@ namespace SystemOptimus
  
 			this.regCheckBox75.Name = "regCheckBox75"; 
  
-			this.regCheckBox75.Root = SystemOptimusControls.RegCheckBox.RootList.CurrentUser; 
+			this.regCheckBox75.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_CURRENT_USER; 
  
 			this.regCheckBox75.Size = new System.Drawing.Size(328, 32); 
  
@@ -923,7 +923,7 @@ namespace SystemOptimus
  
 			this.regCheckBox74.Name = "regCheckBox74"; 
  
-			this.regCheckBox74.Root = SystemOptimusControls.RegCheckBox.RootList.CurrentUser; 
+			this.regCheckBox74.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_CURRENT_USER; 
  
 			this.regCheckBox74.Size = new System.Drawing.Size(328, 16); 
  
@@ -955,7 +955,7 @@ namespace SystemOptimus
  
 			this.regCheckBox73.Name = "regCheckBox73"; 
  
-			this.regCheckBox73.Root = SystemOptimusControls.RegCheckBox.RootList.CurrentUser; 
+			this.regCheckBox73.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_CURRENT_USER; 
  
 			this.regCheckBox73.Size = new System.Drawing.Size(328, 32); 
  
@@ -983,7 +983,7 @@ namespace SystemOptimus
  
 			this.regFile6.Name = "regFile6"; 
  
-			this.regFile6.Root = SystemOptimusControls.RegFile.RootList.ClassesRoot; 
+			this.regFile6.Root = SystemOptimusControls.RegFile.RootList.HKEY_CLASSES_ROOT; 
  
 			this.regFile6.Size = new System.Drawing.Size(328, 50); 
  
@@ -1011,7 +1011,7 @@ namespace SystemOptimus
  
 			this.regCheckBox61.Name = "regCheckBox61"; 
  
-			this.regCheckBox61.Root = SystemOptimusControls.RegCheckBox.RootList.CurrentUser; 
+			this.regCheckBox61.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_CURRENT_USER; 
  
 			this.regCheckBox61.Size = new System.Drawing.Size(328, 24); 
  
@@ -1039,13 +1039,13 @@ namespace SystemOptimus
  
 			this.regNumericUpDown43.Name = "regNumericUpDown43"; 
  
-			this.regNumericUpDown43.Root = SystemOptimusControls.RegNumericUpDown.RootList.CurrentUser; 
+			this.regNumericUpDown43.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_CURRENT_USER; 
  
 			this.regNumericUpDown43.Size = new System.Drawing.Size(328, 50); 
  
 			this.regNumericUpDown43.TabIndex = 7; 
  
-			this.regNumericUpDown43.Type = SystemOptimusControls.RegNumericUpDown.TypeList.REG_SZ; 
+			this.regNumericUpDown43.Type = SystemOptimusControls.RegNumericUpDown.TypeList.String; 
  
 			this.regNumericUpDown43.ValueName = "IconVerticalSpacing"; 
  
@@ -1065,13 +1065,13 @@ namespace SystemOptimus
  
 			this.regNumericUpDown8.Name = "regNumericUpDown8"; 
  
-			this.regNumericUpDown8.Root = SystemOptimusControls.RegNumericUpDown.RootList.CurrentUser; 
+			this.regNumericUpDown8.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_CURRENT_USER; 
  
 			this.regNumericUpDown8.Size = new System.Drawing.Size(328, 50); 
  
 			this.regNumericUpDown8.TabIndex = 6; 
  
-			this.regNumericUpDown8.Type = SystemOptimusControls.RegNumericUpDown.TypeList.REG_SZ; 
+			this.regNumericUpDown8.Type = SystemOptimusControls.RegNumericUpDown.TypeList.String; 
  
 			this.regNumericUpDown8.ValueName = "WheelScrollLines"; 
  
@@ -1095,7 +1095,7 @@ namespace SystemOptimus
  
 			this.regCheckBox10.Name = "regCheckBox10"; 
  
-			this.regCheckBox10.Root = SystemOptimusControls.RegCheckBox.RootList.CurrentUser; 
+			this.regCheckBox10.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_CURRENT_USER; 
  
 			this.regCheckBox10.Size = new System.Drawing.Size(328, 24); 
  
@@ -1129,7 +1129,7 @@ namespace SystemOptimus
  
 			this.regCheckBox9.Name = "regCheckBox9"; 
  
-			this.regCheckBox9.Root = SystemOptimusControls.RegCheckBox.RootList.CurrentUser; 
+			this.regCheckBox9.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_CURRENT_USER; 
  
 			this.regCheckBox9.Size = new System.Drawing.Size(328, 24); 
  
@@ -1163,7 +1163,7 @@ namespace SystemOptimus
  
 			this.regCheckBox4.Name = "regCheckBox4"; 
  
-			this.regCheckBox4.Root = SystemOptimusControls.RegCheckBox.RootList.CurrentUser; 
+			this.regCheckBox4.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_CURRENT_USER; 
  
 			this.regCheckBox4.Size = new System.Drawing.Size(328, 24); 
  
@@ -1197,7 +1197,7 @@ namespace SystemOptimus
  
 			this.regCheckBox3.Name = "regCheckBox3"; 
  
-			this.regCheckBox3.Root = SystemOptimusControls.RegCheckBox.RootList.CurrentUser; 
+			this.regCheckBox3.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_CURRENT_USER; 
  
 			this.regCheckBox3.Size = new System.Drawing.Size(328, 24); 
  
@@ -1231,7 +1231,7 @@ namespace SystemOptimus
  
 			this.regCheckBox1.Name = "regCheckBox1"; 
  
-			this.regCheckBox1.Root = SystemOptimusControls.RegCheckBox.RootList.CurrentUser; 
+			this.regCheckBox1.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_CURRENT_USER; 
  
 			this.regCheckBox1.Size = new System.Drawing.Size(328, 16); 
  
@@ -1335,7 +1335,7 @@ namespace SystemOptimus
  
 			this.regCheckBox47.Name = "regCheckBox47"; 
  
-			this.regCheckBox47.Root = SystemOptimusControls.RegCheckBox.RootList.CurrentUser; 
+			this.regCheckBox47.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_CURRENT_USER; 
  
 			this.regCheckBox47.Size = new System.Drawing.Size(280, 32); 
  
@@ -1367,7 +1367,7 @@ namespace SystemOptimus
  
 			this.regCheckBox45.Name = "regCheckBox45"; 
  
-			this.regCheckBox45.Root = SystemOptimusControls.RegCheckBox.RootList.CurrentUser; 
+			this.regCheckBox45.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_CURRENT_USER; 
  
 			this.regCheckBox45.Size = new System.Drawing.Size(280, 24); 
  
@@ -1395,7 +1395,7 @@ namespace SystemOptimus
  
 			this.regTextBox6.Name = "regTextBox6"; 
  
-			this.regTextBox6.Root = SystemOptimusControls.RegTextBox.RootList.CurrentUser; 
+			this.regTextBox6.Root = SystemOptimusControls.RegTextBox.RootList.HKEY_CURRENT_USER; 
  
 			this.regTextBox6.Size = new System.Drawing.Size(280, 40); 
  
@@ -1423,7 +1423,7 @@ namespace SystemOptimus
  
 			this.regCheckBox44.Name = "regCheckBox44"; 
  
-			this.regCheckBox44.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox44.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox44.Size = new System.Drawing.Size(280, 32); 
  
@@ -1451,7 +1451,7 @@ namespace SystemOptimus
  
 			this.regTextBox5.Name = "regTextBox5"; 
  
-			this.regTextBox5.Root = SystemOptimusControls.RegTextBox.RootList.CurrentUser; 
+			this.regTextBox5.Root = SystemOptimusControls.RegTextBox.RootList.HKEY_CURRENT_USER; 
  
 			this.regTextBox5.Size = new System.Drawing.Size(280, 40); 
  
@@ -1479,7 +1479,7 @@ namespace SystemOptimus
  
 			this.regCheckBox43.Name = "regCheckBox43"; 
  
-			this.regCheckBox43.Root = SystemOptimusControls.RegCheckBox.RootList.CurrentUser; 
+			this.regCheckBox43.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_CURRENT_USER; 
  
 			this.regCheckBox43.Size = new System.Drawing.Size(280, 24); 
  
@@ -1511,7 +1511,7 @@ namespace SystemOptimus
  
 			this.regCheckBox42.Name = "regCheckBox42"; 
  
-			this.regCheckBox42.Root = SystemOptimusControls.RegCheckBox.RootList.CurrentUser; 
+			this.regCheckBox42.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_CURRENT_USER; 
  
 			this.regCheckBox42.Size = new System.Drawing.Size(280, 24); 
  
@@ -1543,7 +1543,7 @@ namespace SystemOptimus
  
 			this.regCheckBox41.Name = "regCheckBox41"; 
  
-			this.regCheckBox41.Root = SystemOptimusControls.RegCheckBox.RootList.CurrentUser; 
+			this.regCheckBox41.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_CURRENT_USER; 
  
 			this.regCheckBox41.Size = new System.Drawing.Size(280, 24); 
  
@@ -1571,7 +1571,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown41.Name = "regNumericUpDown41"; 
  
-			this.regNumericUpDown41.Root = SystemOptimusControls.RegNumericUpDown.RootList.CurrentUser; 
+			this.regNumericUpDown41.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_CURRENT_USER; 
  
 			this.regNumericUpDown41.Size = new System.Drawing.Size(296, 50); 
  
@@ -1601,7 +1601,7 @@ namespace SystemOptimus
  
 			this.regCheckBox40.Name = "regCheckBox40"; 
  
-			this.regCheckBox40.Root = SystemOptimusControls.RegCheckBox.RootList.CurrentUser; 
+			this.regCheckBox40.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_CURRENT_USER; 
  
 			this.regCheckBox40.Size = new System.Drawing.Size(296, 20); 
  
@@ -1633,7 +1633,7 @@ namespace SystemOptimus
  
 			this.regCheckBox39.Name = "regCheckBox39"; 
  
-			this.regCheckBox39.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox39.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox39.Size = new System.Drawing.Size(296, 16); 
  
@@ -1665,7 +1665,7 @@ namespace SystemOptimus
  
 			this.regCheckBox38.Name = "regCheckBox38"; 
  
-			this.regCheckBox38.Root = SystemOptimusControls.RegCheckBox.RootList.CurrentUser; 
+			this.regCheckBox38.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_CURRENT_USER; 
  
 			this.regCheckBox38.Size = new System.Drawing.Size(296, 32); 
  
@@ -1693,7 +1693,7 @@ namespace SystemOptimus
  
 			this.regTextBox4.Name = "regTextBox4"; 
  
-			this.regTextBox4.Root = SystemOptimusControls.RegTextBox.RootList.CurrentUser; 
+			this.regTextBox4.Root = SystemOptimusControls.RegTextBox.RootList.HKEY_CURRENT_USER; 
  
 			this.regTextBox4.Size = new System.Drawing.Size(296, 40); 
  
@@ -1717,7 +1717,7 @@ namespace SystemOptimus
  
 			this.regFile4.Name = "regFile4"; 
  
-			this.regFile4.Root = SystemOptimusControls.RegFile.RootList.CurrentUser; 
+			this.regFile4.Root = SystemOptimusControls.RegFile.RootList.HKEY_CURRENT_USER; 
  
 			this.regFile4.Size = new System.Drawing.Size(296, 50); 
  
@@ -1745,7 +1745,7 @@ namespace SystemOptimus
  
 			this.regCheckBox37.Name = "regCheckBox37"; 
  
-			this.regCheckBox37.Root = SystemOptimusControls.RegCheckBox.RootList.CurrentUser; 
+			this.regCheckBox37.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_CURRENT_USER; 
  
 			this.regCheckBox37.Size = new System.Drawing.Size(296, 22); 
  
@@ -1773,7 +1773,7 @@ namespace SystemOptimus
  
 			this.regFile3.Name = "regFile3"; 
  
-			this.regFile3.Root = SystemOptimusControls.RegFile.RootList.LocalMachine; 
+			this.regFile3.Root = SystemOptimusControls.RegFile.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regFile3.Size = new System.Drawing.Size(296, 50); 
  
@@ -1801,7 +1801,7 @@ namespace SystemOptimus
  
 			this.regCheckBox36.Name = "regCheckBox36"; 
  
-			this.regCheckBox36.Root = SystemOptimusControls.RegCheckBox.RootList.CurrentUser; 
+			this.regCheckBox36.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_CURRENT_USER; 
  
 			this.regCheckBox36.Size = new System.Drawing.Size(296, 24); 
  
@@ -1833,7 +1833,7 @@ namespace SystemOptimus
  
 			this.regCheckBox35.Name = "regCheckBox35"; 
  
-			this.regCheckBox35.Root = SystemOptimusControls.RegCheckBox.RootList.CurrentUser; 
+			this.regCheckBox35.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_CURRENT_USER; 
  
 			this.regCheckBox35.Size = new System.Drawing.Size(288, 24); 
  
@@ -1861,7 +1861,7 @@ namespace SystemOptimus
  
 			this.regFile2.Name = "regFile2"; 
  
-			this.regFile2.Root = SystemOptimusControls.RegFile.RootList.LocalMachine; 
+			this.regFile2.Root = SystemOptimusControls.RegFile.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regFile2.Size = new System.Drawing.Size(288, 50); 
  
@@ -1885,13 +1885,13 @@ namespace SystemOptimus
  
 			this.regNumericUpDown40.Name = "regNumericUpDown40"; 
  
-			this.regNumericUpDown40.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown40.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown40.Size = new System.Drawing.Size(288, 50); 
  
 			this.regNumericUpDown40.TabIndex = 7; 
  
-			this.regNumericUpDown40.Type = SystemOptimusControls.RegNumericUpDown.TypeList.REG_SZ; 
+			this.regNumericUpDown40.Type = SystemOptimusControls.RegNumericUpDown.TypeList.String; 
  
 			this.regNumericUpDown40.ValueName = "GKMCastTTL"; 
  
@@ -1915,7 +1915,7 @@ namespace SystemOptimus
  
 			this.regCheckBox34.Name = "regCheckBox34"; 
  
-			this.regCheckBox34.Root = SystemOptimusControls.RegCheckBox.RootList.CurrentUser; 
+			this.regCheckBox34.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_CURRENT_USER; 
  
 			this.regCheckBox34.Size = new System.Drawing.Size(288, 24); 
  
@@ -1947,7 +1947,7 @@ namespace SystemOptimus
  
 			this.regCheckBox33.Name = "regCheckBox33"; 
  
-			this.regCheckBox33.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox33.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox33.Size = new System.Drawing.Size(288, 20); 
  
@@ -1979,7 +1979,7 @@ namespace SystemOptimus
  
 			this.regCheckBox32.Name = "regCheckBox32"; 
  
-			this.regCheckBox32.Root = SystemOptimusControls.RegCheckBox.RootList.CurrentUser; 
+			this.regCheckBox32.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_CURRENT_USER; 
  
 			this.regCheckBox32.Size = new System.Drawing.Size(288, 16); 
  
@@ -2007,7 +2007,7 @@ namespace SystemOptimus
  
 			this.regTextBox3.Name = "regTextBox3"; 
  
-			this.regTextBox3.Root = SystemOptimusControls.RegTextBox.RootList.CurrentUser; 
+			this.regTextBox3.Root = SystemOptimusControls.RegTextBox.RootList.HKEY_CURRENT_USER; 
  
 			this.regTextBox3.Size = new System.Drawing.Size(288, 40); 
  
@@ -2035,7 +2035,7 @@ namespace SystemOptimus
  
 			this.regCheckBox31.Name = "regCheckBox31"; 
  
-			this.regCheckBox31.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox31.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox31.Size = new System.Drawing.Size(288, 16); 
  
@@ -2063,7 +2063,7 @@ namespace SystemOptimus
  
 			this.regFile1.Name = "regFile1"; 
  
-			this.regFile1.Root = SystemOptimusControls.RegFile.RootList.CurrentUser; 
+			this.regFile1.Root = SystemOptimusControls.RegFile.RootList.HKEY_CURRENT_USER; 
  
 			this.regFile1.Size = new System.Drawing.Size(288, 48); 
  
@@ -2093,7 +2093,7 @@ namespace SystemOptimus
  
 			this.regCheckBox2.Name = "regCheckBox2"; 
  
-			this.regCheckBox2.Root = SystemOptimusControls.RegCheckBox.RootList.CurrentUser; 
+			this.regCheckBox2.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_CURRENT_USER; 
  
 			this.regCheckBox2.Size = new System.Drawing.Size(288, 16); 
  
@@ -2145,7 +2145,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown53.Name = "regNumericUpDown53"; 
  
-			this.regNumericUpDown53.Root = SystemOptimusControls.RegNumericUpDown.RootList.CurrentUser; 
+			this.regNumericUpDown53.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_CURRENT_USER; 
  
 			this.regNumericUpDown53.Size = new System.Drawing.Size(288, 50); 
  
@@ -2205,7 +2205,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown52.Name = "regNumericUpDown52"; 
  
-			this.regNumericUpDown52.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown52.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown52.Size = new System.Drawing.Size(280, 50); 
  
@@ -2231,7 +2231,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown51.Name = "regNumericUpDown51"; 
  
-			this.regNumericUpDown51.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown51.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown51.Size = new System.Drawing.Size(280, 50); 
  
@@ -2261,7 +2261,7 @@ namespace SystemOptimus
  
 			this.regCheckBox72.Name = "regCheckBox72"; 
  
-			this.regCheckBox72.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox72.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox72.Size = new System.Drawing.Size(280, 56); 
  
@@ -2293,7 +2293,7 @@ namespace SystemOptimus
  
 			this.regCheckBox71.Name = "regCheckBox71"; 
  
-			this.regCheckBox71.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox71.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox71.Size = new System.Drawing.Size(280, 56); 
  
@@ -2325,7 +2325,7 @@ namespace SystemOptimus
  
 			this.regCheckBox70.Name = "regCheckBox70"; 
  
-			this.regCheckBox70.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox70.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox70.Size = new System.Drawing.Size(280, 56); 
  
@@ -2357,7 +2357,7 @@ namespace SystemOptimus
  
 			this.regCheckBox69.Name = "regCheckBox69"; 
  
-			this.regCheckBox69.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox69.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox69.Size = new System.Drawing.Size(280, 56); 
  
@@ -2385,7 +2385,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown50.Name = "regNumericUpDown50"; 
  
-			this.regNumericUpDown50.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown50.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown50.Size = new System.Drawing.Size(280, 50); 
  
@@ -2447,7 +2447,7 @@ namespace SystemOptimus
  
 			this.regCheckBox68.Name = "regCheckBox68"; 
  
-			this.regCheckBox68.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox68.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox68.Size = new System.Drawing.Size(280, 56); 
  
@@ -2479,7 +2479,7 @@ namespace SystemOptimus
  
 			this.regCheckBox67.Name = "regCheckBox67"; 
  
-			this.regCheckBox67.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox67.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox67.Size = new System.Drawing.Size(280, 56); 
  
@@ -2511,7 +2511,7 @@ namespace SystemOptimus
  
 			this.regCheckBox66.Name = "regCheckBox66"; 
  
-			this.regCheckBox66.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox66.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox66.Size = new System.Drawing.Size(280, 56); 
  
@@ -2543,7 +2543,7 @@ namespace SystemOptimus
  
 			this.regCheckBox65.Name = "regCheckBox65"; 
  
-			this.regCheckBox65.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox65.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox65.Size = new System.Drawing.Size(280, 56); 
  
@@ -2571,7 +2571,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown49.Name = "regNumericUpDown49"; 
  
-			this.regNumericUpDown49.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown49.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown49.Size = new System.Drawing.Size(280, 50); 
  
@@ -2597,13 +2597,13 @@ namespace SystemOptimus
  
 			this.regNumericUpDown48.Name = "regNumericUpDown48"; 
  
-			this.regNumericUpDown48.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown48.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown48.Size = new System.Drawing.Size(280, 50); 
  
 			this.regNumericUpDown48.TabIndex = 0; 
  
-			this.regNumericUpDown48.Type = SystemOptimusControls.RegNumericUpDown.TypeList.REG_SZ; 
+			this.regNumericUpDown48.Type = SystemOptimusControls.RegNumericUpDown.TypeList.String; 
  
 			this.regNumericUpDown48.ValueName = "DefaultTTL"; 
  
@@ -2735,7 +2735,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown39.Name = "regNumericUpDown39"; 
  
-			this.regNumericUpDown39.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown39.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown39.Size = new System.Drawing.Size(296, 50); 
  
@@ -2765,7 +2765,7 @@ namespace SystemOptimus
  
 			this.regCheckBox30.Name = "regCheckBox30"; 
  
-			this.regCheckBox30.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox30.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox30.Size = new System.Drawing.Size(296, 32); 
  
@@ -2793,7 +2793,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown38.Name = "regNumericUpDown38"; 
  
-			this.regNumericUpDown38.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown38.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown38.Size = new System.Drawing.Size(296, 50); 
  
@@ -2819,7 +2819,7 @@ namespace SystemOptimus
  
 			this.regTextBox2.Name = "regTextBox2"; 
  
-			this.regTextBox2.Root = SystemOptimusControls.RegTextBox.RootList.LocalMachine; 
+			this.regTextBox2.Root = SystemOptimusControls.RegTextBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regTextBox2.Size = new System.Drawing.Size(296, 40); 
  
@@ -2843,7 +2843,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown37.Name = "regNumericUpDown37"; 
  
-			this.regNumericUpDown37.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown37.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown37.Size = new System.Drawing.Size(296, 50); 
  
@@ -2869,7 +2869,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown36.Name = "regNumericUpDown36"; 
  
-			this.regNumericUpDown36.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown36.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown36.Size = new System.Drawing.Size(296, 50); 
  
@@ -2899,7 +2899,7 @@ namespace SystemOptimus
  
 			this.regCheckBox29.Name = "regCheckBox29"; 
  
-			this.regCheckBox29.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox29.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox29.Size = new System.Drawing.Size(296, 24); 
  
@@ -2927,7 +2927,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown35.Name = "regNumericUpDown35"; 
  
-			this.regNumericUpDown35.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown35.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown35.Size = new System.Drawing.Size(296, 48); 
  
@@ -2953,7 +2953,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown34.Name = "regNumericUpDown34"; 
  
-			this.regNumericUpDown34.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown34.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown34.Size = new System.Drawing.Size(296, 48); 
  
@@ -2983,7 +2983,7 @@ namespace SystemOptimus
  
 			this.regCheckBox28.Name = "regCheckBox28"; 
  
-			this.regCheckBox28.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox28.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox28.Size = new System.Drawing.Size(296, 24); 
  
@@ -3011,7 +3011,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown33.Name = "regNumericUpDown33"; 
  
-			this.regNumericUpDown33.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown33.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown33.Size = new System.Drawing.Size(296, 48); 
  
@@ -3037,7 +3037,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown32.Name = "regNumericUpDown32"; 
  
-			this.regNumericUpDown32.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown32.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown32.Size = new System.Drawing.Size(296, 48); 
  
@@ -3063,7 +3063,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown31.Name = "regNumericUpDown31"; 
  
-			this.regNumericUpDown31.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown31.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown31.Size = new System.Drawing.Size(296, 48); 
  
@@ -3093,7 +3093,7 @@ namespace SystemOptimus
  
 			this.regCheckBox27.Name = "regCheckBox27"; 
  
-			this.regCheckBox27.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox27.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox27.Size = new System.Drawing.Size(296, 32); 
  
@@ -3125,7 +3125,7 @@ namespace SystemOptimus
  
 			this.regCheckBox26.Name = "regCheckBox26"; 
  
-			this.regCheckBox26.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox26.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox26.Size = new System.Drawing.Size(296, 32); 
  
@@ -3157,7 +3157,7 @@ namespace SystemOptimus
  
 			this.regCheckBox25.Name = "regCheckBox25"; 
  
-			this.regCheckBox25.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox25.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox25.Size = new System.Drawing.Size(296, 16); 
  
@@ -3185,7 +3185,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown30.Name = "regNumericUpDown30"; 
  
-			this.regNumericUpDown30.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown30.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown30.Size = new System.Drawing.Size(296, 48); 
  
@@ -3211,7 +3211,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown29.Name = "regNumericUpDown29"; 
  
-			this.regNumericUpDown29.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown29.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown29.Size = new System.Drawing.Size(296, 48); 
  
@@ -3241,7 +3241,7 @@ namespace SystemOptimus
  
 			this.regCheckBox24.Name = "regCheckBox24"; 
  
-			this.regCheckBox24.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox24.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox24.Size = new System.Drawing.Size(296, 32); 
  
@@ -3269,7 +3269,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown28.Name = "regNumericUpDown28"; 
  
-			this.regNumericUpDown28.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown28.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown28.Size = new System.Drawing.Size(296, 48); 
  
@@ -3295,7 +3295,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown27.Name = "regNumericUpDown27"; 
  
-			this.regNumericUpDown27.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown27.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown27.Size = new System.Drawing.Size(296, 48); 
  
@@ -3321,7 +3321,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown26.Name = "regNumericUpDown26"; 
  
-			this.regNumericUpDown26.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown26.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown26.Size = new System.Drawing.Size(296, 48); 
  
@@ -3347,7 +3347,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown25.Name = "regNumericUpDown25"; 
  
-			this.regNumericUpDown25.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown25.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown25.Size = new System.Drawing.Size(296, 48); 
  
@@ -3373,7 +3373,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown24.Name = "regNumericUpDown24"; 
  
-			this.regNumericUpDown24.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown24.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown24.Size = new System.Drawing.Size(296, 48); 
  
@@ -3399,7 +3399,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown23.Name = "regNumericUpDown23"; 
  
-			this.regNumericUpDown23.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown23.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown23.Size = new System.Drawing.Size(296, 48); 
  
@@ -3429,7 +3429,7 @@ namespace SystemOptimus
  
 			this.regCheckBox23.Name = "regCheckBox23"; 
  
-			this.regCheckBox23.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox23.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox23.Size = new System.Drawing.Size(296, 24); 
  
@@ -3461,7 +3461,7 @@ namespace SystemOptimus
  
 			this.regCheckBox22.Name = "regCheckBox22"; 
  
-			this.regCheckBox22.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox22.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox22.Size = new System.Drawing.Size(296, 24); 
  
@@ -3489,7 +3489,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown22.Name = "regNumericUpDown22"; 
  
-			this.regNumericUpDown22.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown22.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown22.Size = new System.Drawing.Size(296, 50); 
  
@@ -3515,7 +3515,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown21.Name = "regNumericUpDown21"; 
  
-			this.regNumericUpDown21.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown21.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown21.Size = new System.Drawing.Size(296, 50); 
  
@@ -3541,7 +3541,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown20.Name = "regNumericUpDown20"; 
  
-			this.regNumericUpDown20.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown20.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown20.Size = new System.Drawing.Size(296, 50); 
  
@@ -3567,7 +3567,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown19.Name = "regNumericUpDown19"; 
  
-			this.regNumericUpDown19.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown19.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown19.Size = new System.Drawing.Size(312, 48); 
  
@@ -3593,7 +3593,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown18.Name = "regNumericUpDown18"; 
  
-			this.regNumericUpDown18.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown18.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown18.Size = new System.Drawing.Size(312, 48); 
  
@@ -3623,7 +3623,7 @@ namespace SystemOptimus
  
 			this.regCheckBox21.Name = "regCheckBox21"; 
  
-			this.regCheckBox21.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox21.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox21.Size = new System.Drawing.Size(328, 24); 
  
@@ -3655,7 +3655,7 @@ namespace SystemOptimus
  
 			this.regCheckBox20.Name = "regCheckBox20"; 
  
-			this.regCheckBox20.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox20.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox20.Size = new System.Drawing.Size(312, 16); 
  
@@ -3687,7 +3687,7 @@ namespace SystemOptimus
  
 			this.regCheckBox19.Name = "regCheckBox19"; 
  
-			this.regCheckBox19.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox19.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox19.Size = new System.Drawing.Size(312, 16); 
  
@@ -3719,7 +3719,7 @@ namespace SystemOptimus
  
 			this.regCheckBox18.Name = "regCheckBox18"; 
  
-			this.regCheckBox18.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox18.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox18.Size = new System.Drawing.Size(312, 16); 
  
@@ -3747,13 +3747,13 @@ namespace SystemOptimus
  
 			this.regNumericUpDown17.Name = "regNumericUpDown17"; 
  
-			this.regNumericUpDown17.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown17.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown17.Size = new System.Drawing.Size(312, 50); 
  
 			this.regNumericUpDown17.TabIndex = 10; 
  
-			this.regNumericUpDown17.Type = SystemOptimusControls.RegNumericUpDown.TypeList.REG_SZ; 
+			this.regNumericUpDown17.Type = SystemOptimusControls.RegNumericUpDown.TypeList.String; 
  
 			this.regNumericUpDown17.ValueName = "MaxConnections"; 
  
@@ -3773,7 +3773,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown16.Name = "regNumericUpDown16"; 
  
-			this.regNumericUpDown16.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown16.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown16.Size = new System.Drawing.Size(312, 50); 
  
@@ -3799,7 +3799,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown15.Name = "regNumericUpDown15"; 
  
-			this.regNumericUpDown15.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown15.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown15.Size = new System.Drawing.Size(312, 50); 
  
@@ -3825,7 +3825,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown14.Name = "regNumericUpDown14"; 
  
-			this.regNumericUpDown14.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown14.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown14.Size = new System.Drawing.Size(312, 50); 
  
@@ -3851,7 +3851,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown13.Name = "regNumericUpDown13"; 
  
-			this.regNumericUpDown13.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown13.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown13.Size = new System.Drawing.Size(312, 50); 
  
@@ -3877,7 +3877,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown12.Name = "regNumericUpDown12"; 
  
-			this.regNumericUpDown12.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown12.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown12.Size = new System.Drawing.Size(312, 50); 
  
@@ -3903,7 +3903,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown11.Name = "regNumericUpDown11"; 
  
-			this.regNumericUpDown11.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown11.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown11.Size = new System.Drawing.Size(312, 50); 
  
@@ -3933,7 +3933,7 @@ namespace SystemOptimus
  
 			this.regCheckBox17.Name = "regCheckBox17"; 
  
-			this.regCheckBox17.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox17.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox17.Size = new System.Drawing.Size(312, 24); 
  
@@ -3965,7 +3965,7 @@ namespace SystemOptimus
  
 			this.regCheckBox16.Name = "regCheckBox16"; 
  
-			this.regCheckBox16.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox16.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox16.Size = new System.Drawing.Size(312, 16); 
  
@@ -3993,7 +3993,7 @@ namespace SystemOptimus
  
 			this.regTextBox1.Name = "regTextBox1"; 
  
-			this.regTextBox1.Root = SystemOptimusControls.RegTextBox.RootList.LocalMachine; 
+			this.regTextBox1.Root = SystemOptimusControls.RegTextBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regTextBox1.Size = new System.Drawing.Size(312, 40); 
  
@@ -4021,7 +4021,7 @@ namespace SystemOptimus
  
 			this.regCheckBox15.Name = "regCheckBox15"; 
  
-			this.regCheckBox15.Root = SystemOptimusControls.RegCheckBox.RootList.CurrentUser; 
+			this.regCheckBox15.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_CURRENT_USER; 
  
 			this.regCheckBox15.Size = new System.Drawing.Size(312, 16); 
  
@@ -4079,7 +4079,7 @@ namespace SystemOptimus
  
 			this.regCheckBox8.Name = "regCheckBox8"; 
  
-			this.regCheckBox8.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox8.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox8.Size = new System.Drawing.Size(240, 24); 
  
@@ -4113,7 +4113,7 @@ namespace SystemOptimus
  
 			this.regCheckBox7.Name = "regCheckBox7"; 
  
-			this.regCheckBox7.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox7.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox7.Size = new System.Drawing.Size(240, 24); 
  
@@ -4147,7 +4147,7 @@ namespace SystemOptimus
  
 			this.regCheckBox6.Name = "regCheckBox6"; 
  
-			this.regCheckBox6.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox6.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox6.Size = new System.Drawing.Size(240, 24); 
  
@@ -4259,7 +4259,7 @@ namespace SystemOptimus
  
 			this.regCheckBox79.Name = "regCheckBox79"; 
  
-			this.regCheckBox79.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox79.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox79.Size = new System.Drawing.Size(280, 56); 
  
@@ -4291,7 +4291,7 @@ namespace SystemOptimus
  
 			this.regCheckBox77.Name = "regCheckBox77"; 
  
-			this.regCheckBox77.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox77.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox77.Size = new System.Drawing.Size(280, 56); 
  
@@ -4323,7 +4323,7 @@ namespace SystemOptimus
  
 			this.regCheckBox64.Name = "regCheckBox64"; 
  
-			this.regCheckBox64.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox64.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox64.Size = new System.Drawing.Size(280, 56); 
  
@@ -4355,7 +4355,7 @@ namespace SystemOptimus
  
 			this.regCheckBox63.Name = "regCheckBox63"; 
  
-			this.regCheckBox63.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox63.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox63.Size = new System.Drawing.Size(280, 56); 
  
@@ -4383,7 +4383,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown47.Name = "regNumericUpDown47"; 
  
-			this.regNumericUpDown47.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown47.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown47.Size = new System.Drawing.Size(280, 50); 
  
@@ -4413,7 +4413,7 @@ namespace SystemOptimus
  
 			this.regCheckBox62.Name = "regCheckBox62"; 
  
-			this.regCheckBox62.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox62.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox62.Size = new System.Drawing.Size(280, 56); 
  
@@ -4441,7 +4441,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown46.Name = "regNumericUpDown46"; 
  
-			this.regNumericUpDown46.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown46.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown46.Size = new System.Drawing.Size(280, 50); 
  
@@ -4467,7 +4467,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown45.Name = "regNumericUpDown45"; 
  
-			this.regNumericUpDown45.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown45.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown45.Size = new System.Drawing.Size(280, 50); 
  
@@ -4497,7 +4497,7 @@ namespace SystemOptimus
  
 			this.regCheckBox60.Name = "regCheckBox60"; 
  
-			this.regCheckBox60.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox60.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox60.Size = new System.Drawing.Size(280, 56); 
  
@@ -4529,7 +4529,7 @@ namespace SystemOptimus
  
 			this.regCheckBox59.Name = "regCheckBox59"; 
  
-			this.regCheckBox59.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox59.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox59.Size = new System.Drawing.Size(280, 56); 
  
@@ -4561,7 +4561,7 @@ namespace SystemOptimus
  
 			this.regCheckBox58.Name = "regCheckBox58"; 
  
-			this.regCheckBox58.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox58.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox58.Size = new System.Drawing.Size(280, 56); 
  
@@ -4593,7 +4593,7 @@ namespace SystemOptimus
  
 			this.regCheckBox57.Name = "regCheckBox57"; 
  
-			this.regCheckBox57.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox57.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox57.Size = new System.Drawing.Size(280, 56); 
  
@@ -4621,7 +4621,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown44.Name = "regNumericUpDown44"; 
  
-			this.regNumericUpDown44.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown44.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown44.Size = new System.Drawing.Size(280, 50); 
  
@@ -4651,7 +4651,7 @@ namespace SystemOptimus
  
 			this.regCheckBox56.Name = "regCheckBox56"; 
  
-			this.regCheckBox56.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox56.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox56.Size = new System.Drawing.Size(280, 56); 
  
@@ -4683,7 +4683,7 @@ namespace SystemOptimus
  
 			this.regCheckBox55.Name = "regCheckBox55"; 
  
-			this.regCheckBox55.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox55.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox55.Size = new System.Drawing.Size(280, 56); 
  
@@ -4715,7 +4715,7 @@ namespace SystemOptimus
  
 			this.regCheckBox54.Name = "regCheckBox54"; 
  
-			this.regCheckBox54.Root = SystemOptimusControls.RegCheckBox.RootList.Users; 
+			this.regCheckBox54.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_USERS; 
  
 			this.regCheckBox54.Size = new System.Drawing.Size(280, 56); 
  
@@ -4747,7 +4747,7 @@ namespace SystemOptimus
  
 			this.regCheckBox53.Name = "regCheckBox53"; 
  
-			this.regCheckBox53.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox53.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox53.Size = new System.Drawing.Size(272, 40); 
  
@@ -4779,7 +4779,7 @@ namespace SystemOptimus
  
 			this.regCheckBox52.Name = "regCheckBox52"; 
  
-			this.regCheckBox52.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox52.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox52.Size = new System.Drawing.Size(272, 32); 
  
@@ -4811,7 +4811,7 @@ namespace SystemOptimus
  
 			this.regCheckBox51.Name = "regCheckBox51"; 
  
-			this.regCheckBox51.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox51.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox51.Size = new System.Drawing.Size(272, 32); 
  
@@ -4843,7 +4843,7 @@ namespace SystemOptimus
  
 			this.regCheckBox50.Name = "regCheckBox50"; 
  
-			this.regCheckBox50.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox50.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox50.Size = new System.Drawing.Size(272, 32); 
  
@@ -4871,7 +4871,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown42.Name = "regNumericUpDown42"; 
  
-			this.regNumericUpDown42.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown42.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown42.Size = new System.Drawing.Size(272, 50); 
  
@@ -4897,7 +4897,7 @@ namespace SystemOptimus
  
 			this.regTextBox10.Name = "regTextBox10"; 
  
-			this.regTextBox10.Root = SystemOptimusControls.RegTextBox.RootList.LocalMachine; 
+			this.regTextBox10.Root = SystemOptimusControls.RegTextBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regTextBox10.Size = new System.Drawing.Size(272, 40); 
  
@@ -4921,7 +4921,7 @@ namespace SystemOptimus
  
 			this.regTextBox9.Name = "regTextBox9"; 
  
-			this.regTextBox9.Root = SystemOptimusControls.RegTextBox.RootList.LocalMachine; 
+			this.regTextBox9.Root = SystemOptimusControls.RegTextBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regTextBox9.Size = new System.Drawing.Size(272, 40); 
  
@@ -4945,7 +4945,7 @@ namespace SystemOptimus
  
 			this.regTextBox8.Name = "regTextBox8"; 
  
-			this.regTextBox8.Root = SystemOptimusControls.RegTextBox.RootList.LocalMachine; 
+			this.regTextBox8.Root = SystemOptimusControls.RegTextBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regTextBox8.Size = new System.Drawing.Size(272, 40); 
  
@@ -4973,7 +4973,7 @@ namespace SystemOptimus
  
 			this.regCheckBox49.Name = "regCheckBox49"; 
  
-			this.regCheckBox49.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox49.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox49.Size = new System.Drawing.Size(272, 32); 
  
@@ -5005,7 +5005,7 @@ namespace SystemOptimus
  
 			this.regCheckBox48.Name = "regCheckBox48"; 
  
-			this.regCheckBox48.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox48.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox48.Size = new System.Drawing.Size(272, 32); 
  
@@ -5033,7 +5033,7 @@ namespace SystemOptimus
  
 			this.regFile5.Name = "regFile5"; 
  
-			this.regFile5.Root = SystemOptimusControls.RegFile.RootList.LocalMachine; 
+			this.regFile5.Root = SystemOptimusControls.RegFile.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regFile5.Size = new System.Drawing.Size(272, 50); 
  
@@ -5057,7 +5057,7 @@ namespace SystemOptimus
  
 			this.regTextBox7.Name = "regTextBox7"; 
  
-			this.regTextBox7.Root = SystemOptimusControls.RegTextBox.RootList.LocalMachine; 
+			this.regTextBox7.Root = SystemOptimusControls.RegTextBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regTextBox7.Size = new System.Drawing.Size(272, 40); 
  
@@ -5085,7 +5085,7 @@ namespace SystemOptimus
  
 			this.regCheckBox46.Name = "regCheckBox46"; 
  
-			this.regCheckBox46.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox46.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox46.Size = new System.Drawing.Size(272, 56); 
  
@@ -5113,7 +5113,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown7.Name = "regNumericUpDown7"; 
  
-			this.regNumericUpDown7.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown7.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown7.Size = new System.Drawing.Size(272, 50); 
  
@@ -5139,7 +5139,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown6.Name = "regNumericUpDown6"; 
  
-			this.regNumericUpDown6.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown6.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown6.Size = new System.Drawing.Size(272, 50); 
  
@@ -5199,7 +5199,7 @@ namespace SystemOptimus
  
 			this.regCheckBox14.Name = "regCheckBox14"; 
  
-			this.regCheckBox14.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox14.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox14.Size = new System.Drawing.Size(280, 56); 
  
@@ -5231,7 +5231,7 @@ namespace SystemOptimus
  
 			this.regCheckBox13.Name = "regCheckBox13"; 
  
-			this.regCheckBox13.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox13.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox13.Size = new System.Drawing.Size(280, 56); 
  
@@ -5263,7 +5263,7 @@ namespace SystemOptimus
  
 			this.regCheckBox12.Name = "regCheckBox12"; 
  
-			this.regCheckBox12.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox12.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox12.Size = new System.Drawing.Size(280, 56); 
  
@@ -5295,7 +5295,7 @@ namespace SystemOptimus
  
 			this.regCheckBox11.Name = "regCheckBox11"; 
  
-			this.regCheckBox11.Root = SystemOptimusControls.RegCheckBox.RootList.LocalMachine; 
+			this.regCheckBox11.Root = SystemOptimusControls.RegCheckBox.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regCheckBox11.Size = new System.Drawing.Size(280, 56); 
  
@@ -5323,7 +5323,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown10.Name = "regNumericUpDown10"; 
  
-			this.regNumericUpDown10.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown10.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown10.Size = new System.Drawing.Size(280, 50); 
  
@@ -5349,7 +5349,7 @@ namespace SystemOptimus
  
 			this.regNumericUpDown9.Name = "regNumericUpDown9"; 
  
-			this.regNumericUpDown9.Root = SystemOptimusControls.RegNumericUpDown.RootList.LocalMachine; 
+			this.regNumericUpDown9.Root = SystemOptimusControls.RegNumericUpDown.RootList.HKEY_LOCAL_MACHINE; 
  
 			this.regNumericUpDown9.Size = new System.Drawing.Size(280, 50); 
  

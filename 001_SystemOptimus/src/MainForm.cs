@@ -185,53 +185,10 @@ namespace SystemOptimus
 			//
 			InitializeComponent();
 
-			// Every control on every tab page loads its current value here, before the shareware
-			// step below may disable some of them, so disabled controls still show the stored
-			// setting. Only the direct children of each page are visited; a control placed inside
-			// a group box on a page is a child of that box and is not read by this loop.
-			for (int i=0;i<Tabs.Controls.Count;i++)
-				for (int j=0;j<Tabs.Controls[i].Controls.Count;j++)
-				{
-					// The control's type is found by trying each cast in turn. A failed cast
-					// throws and falls through to the next type. An exception from Read() also
-					// falls through, and the later casts then fail too, so that control keeps its
-					// designer default without any message.
-					try
-					{
-						RegCheckBox box=(RegCheckBox)Tabs.Controls[i].Controls[j];
-						box.Read();
-						// Only check boxes get a tooltip from their Description; the other control
-						// types are read without one.
-						this.toolTip1.SetToolTip(box,box.Description);
-					}
-					catch (Exception)
-					{
-						try
-						{
-							RegFile box=(RegFile)Tabs.Controls[i].Controls[j];
-							box.Read();
-						}
-						catch (Exception)
-						{
-							try
-							{
-								RegTextBox box=(RegTextBox)Tabs.Controls[i].Controls[j];
-								box.Read();
-							}
-							catch (Exception)
-							{
-								// This is the last type tried. Buttons, group boxes and any other
-								// controls end in this empty catch and are left untouched.
-								try
-								{
-									RegNumericUpDown box=(RegNumericUpDown)Tabs.Controls[i].Controls[j];
-									box.Read();
-								}
-								catch (Exception) {}
-							}
-						}
-					}
-				}
+			// Every Reg control on every tab page, also those inside a page's group boxes, loads its
+			// current value here, before the shareware step below may disable some of them, so
+			// disabled controls still show the stored setting.
+			for (int i=0;i<Tabs.Controls.Count;i++) ReadOrWrite(Tabs.Controls[i],false);
 			// The tool starts as shareware and is only switched to the full mode when a stored
 			// serial passes the check below.
 			bool Shareware=true;
@@ -287,6 +244,97 @@ namespace SystemOptimus
 				this.RegisterButton.Visible=true;
 			}
 			else this.RegisterButton.Visible=false;
+		}
+
+		/// <summary>
+		/// Calls Read, or Write when write is set, on each Reg control among the children of
+		/// parent, and on those inside its group boxes.
+		/// </summary>
+		private void ReadOrWrite(Control parent, bool write)
+		{
+			for (int j=0;j<parent.Controls.Count;j++)
+			{
+				// The control's type is found by trying each cast in turn. A failed cast
+				// throws and falls through to the next type. An exception from Read() also
+				// falls through, and the later casts then fail too, so that control keeps its
+				// designer default without any message.
+				try
+				{
+					RegCheckBox box=(RegCheckBox)parent.Controls[j];
+					if (write) box.Write();
+					else
+					{
+						box.Read();
+						// Only check boxes get a tooltip from their Description; the other control
+						// types are read without one.
+						this.toolTip1.SetToolTip(box,box.Description);
+					}
+				}
+				catch (Exception)
+				{
+					try
+					{
+						RegFile box=(RegFile)parent.Controls[j];
+						if (write) box.Write(); else box.Read();
+					}
+					catch (Exception)
+					{
+						try
+						{
+							RegTextBox box=(RegTextBox)parent.Controls[j];
+							if (write) box.Write(); else box.Read();
+						}
+						catch (Exception)
+						{
+							// This is the last type tried. A group box has its own children
+							// visited in turn; buttons and any other controls are left untouched.
+							try
+							{
+								RegNumericUpDown box=(RegNumericUpDown)parent.Controls[j];
+								if (write) box.Write(); else box.Read();
+							}
+							catch (Exception)
+							{
+								if (parent.Controls[j] is GroupBox) ReadOrWrite(parent.Controls[j],write);
+							}
+						}
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// Save current settings & Exit.
+		/// </summary>
+		private void OkButton_Click(object sender, System.EventArgs e)
+		{
+			// Write skips a control that is not Visible, and only the controls of the selected tab
+			// page are, so each page is brought to the front before its controls are written.
+			for (int i=0;i<Tabs.Controls.Count;i++)
+			{
+				Tabs.SelectedIndex=i;
+				ReadOrWrite(Tabs.Controls[i],true);
+			}
+			this.Close();
+		}
+
+		/// <summary>
+		/// Exit without saving.
+		/// </summary>
+		private void CancelButton_Click(object sender, System.EventArgs e)
+		{
+			this.Close();
+		}
+
+		private void RegisterButton_Click(object sender, System.EventArgs e)
+		{
+			System.Diagnostics.Process.Start("http://rallanex.example/systemoptimus/register.htm");
+		}
+
+		[STAThread]
+		static void Main()
+		{
+			Application.Run(new MainForm());
 		}
 
 		/// <summary>
