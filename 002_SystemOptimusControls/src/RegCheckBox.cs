@@ -207,14 +207,16 @@ namespace SystemOptimusControls
 				}
 				
 
-				// GetValue returns a DWORD as Int32, so the stored value is compared as signed
-				// decimal text.
+				// GetValue returns a DWORD as Int32; the unchecked cast gives back the unsigned
+				// number that Write stores, whose decimal text is then compared.
 				if (type==TypeList.DWORD)
 				{
-					if (rkey.GetValue(valuename)!=null)
+					object value=rkey.GetValue(valuename);
+					if (value is int) value=unchecked((uint)(int)value);
+					if (value!=null)
 					{
-						if (rkey.GetValue(valuename).ToString()==enabledvalue) CheckState = CheckState.Checked;
-						else if (rkey.GetValue(valuename).ToString()==disabledvalue) CheckState = CheckState.Unchecked;
+						if (value.ToString()==enabledvalue) CheckState = CheckState.Checked;
+						else if (value.ToString()==disabledvalue) CheckState = CheckState.Unchecked;
 						else CheckState =CheckState.Indeterminate;
 					}
 					else CheckState = CheckState.Indeterminate;

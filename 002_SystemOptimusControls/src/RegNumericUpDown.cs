@@ -233,12 +233,14 @@ namespace SystemOptimusControls
 				// Re-enables after a successful open, so a control disabled earlier can come back
 				// on a later Read.
 				Enabled = true;
-				if (rkey.GetValue(valuename)!=null)
+				object value=rkey.GetValue(valuename);
+				// A DWORD arrives as Int32; the unchecked cast gives back the unsigned number that
+				// Write stores, so values above int.MaxValue don't come back negative.
+				if (value is int) value=unchecked((uint)(int)value);
+				if (value!=null)
 				{
-					// A DWORD arrives as Int32, so values above int.MaxValue come back negative.
-					// Assigning a value outside Minimum..Maximum throws
-					// ArgumentOutOfRangeException, as does text that is not numeric.
-					numericUpDown1.Value = Convert.ToDecimal(rkey.GetValue(valuename)) ;
+					// Text that is not numeric throws, as does a number outside Minimum..Maximum.
+					numericUpDown1.Value = Convert.ToDecimal(value) ;
 				}
 				else
 				{
