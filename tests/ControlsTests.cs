@@ -241,6 +241,19 @@ namespace SystemOptimus.Tests
 		}
 
 		[Fact]
+		public void NumberAndFile_EnabledAgain_TakeInputAgain()
+		{
+			RegNumericUpDown number = Shown(Number(RegNumericUpDown.TypeList.DWORD));
+			RegFile file = Shown(File(Key, "v"));
+			// Mono disables the window like this while a modal dialog is open.
+			form.Enabled = false;
+			form.Enabled = true;
+			Assert.True(Inner<NumericUpDown>(number).Enabled);
+			Assert.True(Inner<TextBox>(file).Enabled);
+			Assert.True(Inner<Button>(file).Enabled);
+		}
+
+		[Fact]
 		public void File_BrowseCancelled_KeepsText()
 		{
 			using (RegistryKey key = Open()) key.SetValue("v", "/tmp/a.bmp");

@@ -302,8 +302,8 @@ namespace SystemOptimusControls
 		private void RegFile_EnabledChanged(object sender, System.EventArgs e)
 		{
 			label1.Enabled = !Enabled;
-			textBox1.Enabled = !Enabled;
-			button1.Enabled = !Enabled;
+			textBox1.Enabled = Enabled;
+			button1.Enabled = Enabled;
 		}
 
 		private void textBox1_TextChanged(object sender, System.EventArgs e)

@@ -320,7 +320,7 @@ namespace SystemOptimusControls
 		private void RegNumericUpDown_EnabledChanged(object sender, System.EventArgs e)
 		{
 			label1.Enabled = !Enabled;
-			numericUpDown1.Enabled = !Enabled;
+			numericUpDown1.Enabled = Enabled;
 		}
 
 		private void numericUpDown1_TextChanged(object sender, System.EventArgs e)
