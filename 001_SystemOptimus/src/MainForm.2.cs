@@ -1505,7 +1505,7 @@ namespace SystemOptimus
  
 			this.regCheckBox42.EnabledValue = "1"; 
  
-			this.regCheckBox42.KeyName = "Software\\ Microsoft\\Office\\9.0\\Excel\\Options"; 
+			this.regCheckBox42.KeyName = "Software\\Microsoft\\Office\\9.0\\Excel\\Options"; 
  
 			this.regCheckBox42.Location = new System.Drawing.Point(672, 86); 
  
