@@ -14,9 +14,7 @@ namespace SystemOptimus.Tests
 	/// </summary>
 	public class ControlsTests : IDisposable
 	{
-		// Mono keeps a deleted key's handle, so each test has a key of its own name.
-		readonly string Key = "Software\\SystemOptimusTests" + Guid.NewGuid().ToString("N");
-		string Missing { get { return Key + "\\Missing"; } }
+		const string Key = "Software\\SystemOptimusTests", Missing = Key + "\\Missing";
 		readonly Form form = new Form();
 
 		public ControlsTests()
@@ -34,12 +32,12 @@ namespace SystemOptimus.Tests
 		/// Opens the test's key afresh each time: under Mono, a control's Close of the same key
 		/// ends every other handle to it.
 		/// </summary>
-		RegistryKey Open()
+		static RegistryKey Open()
 		{
 			return Registry.CurrentUser.OpenSubKey(Key, true);
 		}
 
-		object Stored(string name)
+		static object Stored(string name)
 		{
 			using (RegistryKey key = Open()) return key.GetValue(name);
 		}
@@ -51,12 +49,12 @@ namespace SystemOptimus.Tests
 			return control;
 		}
 
-		RegCheckBox CheckBox(RegCheckBox.TypeList type, string keyName = null)
+		static RegCheckBox CheckBox(RegCheckBox.TypeList type, string keyName = Key)
 		{
-			return new RegCheckBox { Root = RegCheckBox.RootList.HKEY_CURRENT_USER, KeyName = keyName ?? Key, ValueName = "v", Type = type, EnabledValue = "yes", DisabledValue = "no" };
+			return new RegCheckBox { Root = RegCheckBox.RootList.HKEY_CURRENT_USER, KeyName = keyName, ValueName = "v", Type = type, EnabledValue = "yes", DisabledValue = "no" };
 		}
 
-		RegNumericUpDown Number(RegNumericUpDown.TypeList type)
+		static RegNumericUpDown Number(RegNumericUpDown.TypeList type)
 		{
 			return new RegNumericUpDown { Root = RegNumericUpDown.RootList.HKEY_CURRENT_USER, KeyName = Key, ValueName = "v", Type = type };
 		}

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using SystemOptimus;
 using SystemOptimusControls;
 using Xunit;
 
