@@ -257,17 +257,8 @@ namespace SystemOptimus.Tests
 			using (RegistryKey key = Open()) key.SetValue("v", "/tmp/a.bmp");
 			RegFile box = Shown(File(Key, "v"));
 			box.Read();
-			using (Timer timer = new Timer { Interval = 300 })
-			{
-				// The open-file dialog is modal: this Tick runs inside its loop and closes it.
-				timer.Tick += (s, e) =>
-				{
-					foreach (Form open in Application.OpenForms.Cast<Form>().ToArray())
-						if (open != form) open.Close();
-				};
-				timer.Start();
-				Inner<Button>(box).PerformClick();
-			}
+			// The open-file dialog is modal; it is closed as Cancel does.
+			MainFormTests.DismissingDialogs(() => Inner<Button>(box).PerformClick());
 			Assert.Equal("/tmp/a.bmp", Inner<TextBox>(box).Text);
 		}
 	}

@@ -54,23 +54,31 @@ namespace SystemOptimus.Tests
 		}
 
 		/// <summary>
-		/// Starts the window as the program does, and shows it. The shareware message is modal:
-		/// this timer's Tick runs inside its loop and closes it.
+		/// Runs action, closing every modal dialog it opens: their loop runs this timer's Tick.
 		/// </summary>
-		static MainForm Start()
+		internal static void DismissingDialogs(Action action)
 		{
 			using (Timer timer = new Timer { Interval = 100 })
 			{
 				timer.Tick += (s, e) =>
 				{
 					foreach (Form open in Application.OpenForms.Cast<Form>().ToArray())
-						if (!(open is MainForm)) open.Close();
+						if (open.Modal) open.Close();
 				};
 				timer.Start();
-				MainForm form = new MainForm();
-				form.Show();
-				return form;
+				action();
 			}
+		}
+
+		/// <summary>
+		/// Starts the window as the program does, past the shareware message, and shows it.
+		/// </summary>
+		static MainForm Start()
+		{
+			MainForm form = null;
+			DismissingDialogs(() => form = new MainForm());
+			form.Show();
+			return form;
 		}
 
 		static T Get<T>(MainForm form, string name)
