@@ -42,6 +42,11 @@ namespace SystemOptimus.Tests
 			using (RegistryKey key = Open()) return key.GetValue(name);
 		}
 
+		static void Store(string name, object value)
+		{
+			using (RegistryKey key = Open()) key.SetValue(name, value);
+		}
+
 		T Shown<T>(T control) where T : Control
 		{
 			form.Controls.Add(control);
@@ -49,9 +54,9 @@ namespace SystemOptimus.Tests
 			return control;
 		}
 
-		static RegCheckBox CheckBox(RegCheckBox.TypeList type, string keyName = Key)
+		static RegCheckBox CheckBox(RegCheckBox.TypeList type, string enabled = "yes", string disabled = "no", string keyName = Key)
 		{
-			return new RegCheckBox { Root = RegCheckBox.RootList.HKEY_CURRENT_USER, KeyName = keyName, ValueName = "v", Type = type, EnabledValue = "yes", DisabledValue = "no" };
+			return new RegCheckBox { Root = RegCheckBox.RootList.HKEY_CURRENT_USER, KeyName = keyName, ValueName = "v", Type = type, EnabledValue = enabled, DisabledValue = disabled };
 		}
 
 		static RegNumericUpDown Number(RegNumericUpDown.TypeList type)
@@ -64,7 +69,7 @@ namespace SystemOptimus.Tests
 			return new RegFile { Root = RegFile.RootList.HKEY_CURRENT_USER, KeyName = keyName, ValueName = valueName };
 		}
 
-		static T Inner<T>(Control control) where T : Control
+		internal static T Inner<T>(Control control) where T : Control
 		{
 			return control.Controls.OfType<T>().Single();
 		}
@@ -74,7 +79,7 @@ namespace SystemOptimus.Tests
 		{
 			foreach (var stored in new[] { Tuple.Create("yes", CheckState.Checked), Tuple.Create("no", CheckState.Unchecked), Tuple.Create("maybe", CheckState.Indeterminate) })
 			{
-				using (RegistryKey key = Open()) key.SetValue("v", stored.Item1);
+				Store("v", stored.Item1);
 				RegCheckBox read = CheckBox(RegCheckBox.TypeList.String);
 				read.Read();
 				Assert.Equal(stored.Item2, read.CheckState);
@@ -98,16 +103,12 @@ namespace SystemOptimus.Tests
 		{
 			foreach (var stored in new[] { Tuple.Create(2, CheckState.Checked), Tuple.Create(0, CheckState.Unchecked), Tuple.Create(7, CheckState.Indeterminate) })
 			{
-				using (RegistryKey key = Open()) key.SetValue("v", stored.Item1, RegistryValueKind.DWord);
-				RegCheckBox read = CheckBox(RegCheckBox.TypeList.DWORD);
-				read.EnabledValue = "2";
-				read.DisabledValue = "0";
+				Store("v", stored.Item1);
+				RegCheckBox read = CheckBox(RegCheckBox.TypeList.DWORD, "2", "0");
 				read.Read();
 				Assert.Equal(stored.Item2, read.CheckState);
 			}
-			RegCheckBox box = Shown(CheckBox(RegCheckBox.TypeList.DWORD));
-			box.EnabledValue = "2";
-			box.DisabledValue = "0";
+			RegCheckBox box = Shown(CheckBox(RegCheckBox.TypeList.DWORD, "2", "0"));
 			box.Read();
 			box.Write();
 			Assert.Equal(7, Stored("v"));
@@ -123,13 +124,11 @@ namespace SystemOptimus.Tests
 		[Fact]
 		public void CheckBox_DwordAboveIntMaxValue_ReadsBackChecked()
 		{
-			RegCheckBox box = Shown(CheckBox(RegCheckBox.TypeList.DWORD));
-			box.EnabledValue = "4294967295";
+			RegCheckBox box = Shown(CheckBox(RegCheckBox.TypeList.DWORD, "4294967295"));
 			box.Read();
 			box.CheckState = CheckState.Checked;
 			box.Write();
-			RegCheckBox again = CheckBox(RegCheckBox.TypeList.DWORD);
-			again.EnabledValue = "4294967295";
+			RegCheckBox again = CheckBox(RegCheckBox.TypeList.DWORD, "4294967295");
 			again.Read();
 			Assert.Equal(CheckState.Checked, again.CheckState);
 		}
@@ -137,11 +136,11 @@ namespace SystemOptimus.Tests
 		[Fact]
 		public void CheckBox_NeverChangedOrOnMissingKey_WritesNothing()
 		{
-			using (RegistryKey key = Open()) key.SetValue("v", "maybe");
+			Store("v", "maybe");
 			RegCheckBox untouched = Shown(CheckBox(RegCheckBox.TypeList.String));
 			untouched.Write();
 			Assert.Equal("maybe", Stored("v"));
-			RegCheckBox lost = Shown(CheckBox(RegCheckBox.TypeList.String, Missing));
+			RegCheckBox lost = Shown(CheckBox(RegCheckBox.TypeList.String, keyName: Missing));
 			lost.Read();
 			Assert.False(lost.Enabled);
 			lost.CheckState = CheckState.Checked;
@@ -152,7 +151,7 @@ namespace SystemOptimus.Tests
 		[Fact]
 		public void Number_ReadsDwordOrTextAndWritesItsType()
 		{
-			using (RegistryKey key = Open()) key.SetValue("v", 42, RegistryValueKind.DWord);
+			Store("v", 42);
 			RegNumericUpDown dword = Shown(Number(RegNumericUpDown.TypeList.DWORD));
 			dword.Read();
 			Assert.Equal(42, Inner<NumericUpDown>(dword).Value);
@@ -161,7 +160,7 @@ namespace SystemOptimus.Tests
 			using (RegistryKey key = Open()) Assert.Equal(RegistryValueKind.DWord, key.GetValueKind("v"));
 			Assert.Equal(43, Stored("v"));
 
-			using (RegistryKey key = Open()) key.SetValue("v", "17");
+			Store("v", "17");
 			RegNumericUpDown text = Shown(Number(RegNumericUpDown.TypeList.String));
 			text.Read();
 			Assert.Equal(17, Inner<NumericUpDown>(text).Value);
@@ -190,8 +189,8 @@ namespace SystemOptimus.Tests
 		[Fact]
 		public void TextBox_ReadsNamedOrDefaultValueAndNeverWritesEmptyText()
 		{
-			using (RegistryKey key = Open()) key.SetValue("v", "named");
-			using (RegistryKey key = Open()) key.SetValue("", "default");
+			Store("v", "named");
+			Store("", "default");
 			RegTextBox box = Shown(new RegTextBox { Root = RegTextBox.RootList.HKEY_CURRENT_USER, KeyName = Key, ValueName = "v" });
 			box.Read();
 			Assert.Equal("named", Inner<TextBox>(box).Text);
@@ -210,7 +209,7 @@ namespace SystemOptimus.Tests
 		[Fact]
 		public void File_ReadsPathAndWritesTextIntoNamedOrDefaultValue()
 		{
-			using (RegistryKey key = Open()) key.SetValue("v", "/tmp/a.bmp");
+			Store("v", "/tmp/a.bmp");
 			RegFile named = Shown(File(Key, "v"));
 			named.Read();
 			Assert.Equal("/tmp/a.bmp", Inner<TextBox>(named).Text);
@@ -254,7 +253,7 @@ namespace SystemOptimus.Tests
 		[Fact]
 		public void File_BrowseCancelled_KeepsText()
 		{
-			using (RegistryKey key = Open()) key.SetValue("v", "/tmp/a.bmp");
+			Store("v", "/tmp/a.bmp");
 			RegFile box = Shown(File(Key, "v"));
 			box.Read();
 			// The open-file dialog is modal; it is closed as Cancel does.

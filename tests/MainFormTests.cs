@@ -104,8 +104,8 @@ namespace SystemOptimus.Tests
 				RegCheckBox smooth = Get<RegCheckBox>(form, "regCheckBox34");
 				Assert.Equal(CheckState.Checked, smooth.CheckState);
 				Assert.Equal(smooth.Description, Get<ToolTip>(form, "toolTip1").GetToolTip(smooth));
-				Assert.Equal(12, Get<RegNumericUpDown>(form, "regNumericUpDown1").Controls.OfType<NumericUpDown>().Single().Value);
-				Assert.Equal("My Player", Get<RegTextBox>(form, "regTextBox3").Controls.OfType<TextBox>().Single().Text);
+				Assert.Equal(12, ControlsTests.Inner<NumericUpDown>(Get<RegNumericUpDown>(form, "regNumericUpDown1")).Value);
+				Assert.Equal("My Player", ControlsTests.Inner<TextBox>(Get<RegTextBox>(form, "regTextBox3")).Text);
 				// The shareware step disables about half at random, so one stray enabled control
 				// among these eight fails the test.
 				foreach (string name in missing)
@@ -159,9 +159,9 @@ namespace SystemOptimus.Tests
 			// What the shareware step may have disabled is set here, so that both cases are met.
 			height.Enabled = smooth.Enabled = true;
 			title.Enabled = false;
-			height.Controls.OfType<NumericUpDown>().Single().Value = 9;
+			ControlsTests.Inner<NumericUpDown>(height).Value = 9;
 			smooth.CheckState = CheckState.Checked;
-			title.Controls.OfType<TextBox>().Single().Text = "New";
+			ControlsTests.Inner<TextBox>(title).Text = "New";
 			Get<Button>(form, "OkButton").PerformClick();
 			Assert.True(form.IsDisposed);
 			Assert.Equal("9", Stored(Registry.CurrentUser, Desktop, "DoubleClickHeight"));
