@@ -183,6 +183,23 @@ namespace SystemOptimus.Tests
 		}
 
 		[Theory]
+		[InlineData("regCheckBox5", RegistryHive.CurrentUser, "Software\\Microsoft\\Windows\\CurrentVersion\\Policies\\Explorer", "NoFavoritesMenu")]
+		[InlineData("regCheckBox6", RegistryHive.LocalMachine, "System\\CurrentControlSet\\Control\\Class\\{4D36E96A-E325-11CE-BFC1-08002BE10318}\\0000", "EnableUDMA66")]
+		[InlineData("regFile6", RegistryHive.ClassesRoot, "AudioCD\\Shell\\Play\\Command", "")]
+		public void Save_StoresTheSettingUnderTheKeyAndValueWindowsReads(string name, RegistryHive hive, string path, string value)
+		{
+			RegistryKey root = RegistryKey.OpenBaseKey(hive, RegistryView.Default);
+			Store(root, path, value, "0");
+			MainForm form = Start();
+			Control control = Get<Control>(form, name);
+			control.Parent.Enabled = control.Enabled = true;
+			if (control is RegCheckBox box) box.CheckState = CheckState.Checked;
+			else ControlsTests.Inner<TextBox>(control).Text = "1";
+			Get<Button>(form, "OkButton").PerformClick();
+			Assert.Equal("1", Stored(root, path, value).ToString());
+		}
+
+		[Theory]
 		[InlineData(true)]
 		[InlineData(false)]
 		public void GroupBoxSetting_IsReadAndSavedOnlyWhileItsBoxIsEnabled(bool boxEnabled)

@@ -455,7 +455,7 @@ namespace SystemOptimus
  
 			this.regCheckBox5.EnabledValue = "1"; 
  
-			this.regCheckBox5.KeyName = "Software\\Microsoft\\Windows\\CurrentVersion\\Policies"; 
+			this.regCheckBox5.KeyName = "Software\\Microsoft\\Windows\\CurrentVersion\\Policies\\Explorer"; 
  
 			this.regCheckBox5.Location = new System.Drawing.Point(40, 344); 
  
@@ -989,7 +989,7 @@ namespace SystemOptimus
  
 			this.regFile6.TabIndex = 9; 
  
-			this.regFile6.ValueName = "Command-line to Execute"; 
+			this.regFile6.ValueName = null; 
  
 			// 
  
@@ -4141,7 +4141,7 @@ namespace SystemOptimus
  
 			this.regCheckBox6.EnabledValue = "1"; 
  
-			this.regCheckBox6.KeyName = "System\\CurrentControlSet\\Control\\Class\\"; 
+			this.regCheckBox6.KeyName = "System\\CurrentControlSet\\Control\\Class\\{4D36E96A-E325-11CE-BFC1-08002BE10318}\\0000"; 
  
 			this.regCheckBox6.Location = new System.Drawing.Point(24, 16); 
  
