@@ -173,6 +173,10 @@ namespace SystemOptimus.Tests
 			Inner<NumericUpDown>(missing).Value = 9;
 			missing.Read();
 			Assert.Equal(9, Inner<NumericUpDown>(missing).Value);
+			// Text that is no number reads as a missing value does.
+			Store("v", "many");
+			missing.Read();
+			Assert.Equal(9, Inner<NumericUpDown>(missing).Value);
 		}
 
 		[Fact]

@@ -289,6 +289,7 @@ namespace SystemOptimusControls
 						if (CheckState==CheckState.Checked) rkey.SetValue(valuename, unchecked((int)Convert.ToUInt32(enabledvalue)), RegistryValueKind.DWord);
 						if (CheckState==CheckState.Unchecked) rkey.SetValue(valuename, unchecked((int)Convert.ToUInt32(disabledvalue)), RegistryValueKind.DWord);
 					}
+					rkey.Close();
 				}
 			}	
 		}

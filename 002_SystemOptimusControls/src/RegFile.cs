@@ -231,6 +231,7 @@ namespace SystemOptimusControls
 			{
 				object value = rkey.GetValue(valuename);
 				textBox1.Text = value != null ? value.ToString() : "";
+				rkey.Close();
 			}
 			else textBox1.Text="";
 
@@ -301,7 +302,7 @@ namespace SystemOptimusControls
 		/// </summary>
 		private void RegFile_EnabledChanged(object sender, System.EventArgs e)
 		{
-			label1.Enabled = !Enabled;
+			label1.Enabled = Enabled;
 			textBox1.Enabled = Enabled;
 			button1.Enabled = Enabled;
 		}

@@ -150,6 +150,9 @@ namespace SystemOptimusControls
 		/// </summary>
 		public void Read()
 		{
+			// Re-enables before the open, so a control disabled earlier can come back on a later
+			// Read; denied write access or a missing key disables it again below.
+			Enabled = true;
 			RegistryKey rkey =null;
 
 			if (root==RootList.HKEY_CLASSES_ROOT)
@@ -230,17 +233,18 @@ namespace SystemOptimusControls
 
 			if (rkey!=null)
 			{
-				// Re-enables after a successful open, so a control disabled earlier can come back
-				// on a later Read.
-				Enabled = true;
 				object value=rkey.GetValue(valuename);
 				// A DWORD arrives as Int32; the unchecked cast gives back the unsigned number that
 				// Write stores, so values above int.MaxValue don't come back negative.
 				if (value is int) value=unchecked((uint)(int)value);
 				if (value!=null)
 				{
-					// Text that is not numeric throws, as does a number outside Minimum..Maximum.
-					numericUpDown1.Value = Convert.ToDecimal(value) ;
+					// Text that is not a number within Minimum..Maximum leaves the box as a missing
+					// value does.
+					try {numericUpDown1.Value = Convert.ToDecimal(value) ;}
+					catch (FormatException) {}
+					catch (OverflowException) {}
+					catch (ArgumentOutOfRangeException) {}
 				}
 				else
 				{
@@ -313,13 +317,14 @@ namespace SystemOptimusControls
 						// 0xFFFFFFFF.
 						rkey.SetValue(valuename, unchecked((int)Convert.ToUInt32(numericUpDown1.Value)), RegistryValueKind.DWord);
 					}
+					rkey.Close();
 				}
 			}	
 
 		}
 		private void RegNumericUpDown_EnabledChanged(object sender, System.EventArgs e)
 		{
-			label1.Enabled = !Enabled;
+			label1.Enabled = Enabled;
 			numericUpDown1.Enabled = Enabled;
 		}
 

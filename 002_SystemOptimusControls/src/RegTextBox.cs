@@ -359,15 +359,16 @@ namespace SystemOptimusControls
 						// A string argument is stored as a string (REG_SZ) value.
 						registryKey.SetValue(valuename, textBox1.Text);
 					}
+					registryKey.Close();
 				}
 			}
 		}
 		/// <summary>
-		/// Keeps the text box's enabled state in step with the control's.
+		/// Keeps the caption's and the text box's enabled state in step with the control's.
 		/// </summary>
 		private void RegTextBox_EnabledChanged(object sender, System.EventArgs e)
 		{
-			label1.Enabled = !this.Enabled;
+			label1.Enabled = this.Enabled;
 			textBox1.Enabled = this.Enabled;
 		}
 
