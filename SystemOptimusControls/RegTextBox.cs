@@ -74,7 +74,7 @@ namespace SystemOptimusControls
             this.textBox1.Size = new System.Drawing.Size(250, 22);
             this.textBox1.TabIndex = 1;
             this.textBox1.Text = "";
-            this.textBox1.TextChanged += new System.EventHandler(this.RegTextBox_TextChanged);
+            this.textBox1.TextChanged += new System.EventHandler(this.textBox1_TextChanged);
             // 
             // toolTip1
             // 
@@ -372,7 +372,7 @@ namespace SystemOptimusControls
 			textBox1.Enabled = this.Enabled;
 		}
 
-		private void RegTextBox_TextChanged(object sender, System.EventArgs e)
+		private void textBox1_TextChanged(object sender, System.EventArgs e)
 		{
 			changed = true;
 		}
