@@ -13,7 +13,7 @@ using Xunit;
 namespace SystemOptimus.Tests
 {
 	/// <summary>
-	/// The jobs of the main window, through MainForm as the program builds it. The keys are the
+	/// What the main window does, through MainForm as the program builds it. The keys are the
 	/// designer's own; Dispose puts back what each test stored.
 	/// </summary>
 	public class MainFormTests : IDisposable
@@ -139,8 +139,8 @@ namespace SystemOptimus.Tests
 			MainForm form = Start();
 			try
 			{
-				// Under this Mono, Process.Start on an http URL raises Win32Exception (see
-				// shared/PLATFORM.md): the button got as far as asking for the page.
+				// Under Mono, Process.Start on an http URL raises Win32Exception: the button got as
+				// far as asking for the page.
 				Assert.Throws<Win32Exception>(() => Get<Button>(form, "RegisterButton").PerformClick());
 			}
 			finally { form.Dispose(); }
